@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class buttons_control_canvas : MonoBehaviour {
+	public static int noOfMissionStart;
+}
