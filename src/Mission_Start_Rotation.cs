@@ -3,7 +3,7 @@ using UnityEngine;
 public class Mission_Start_Rotation : MonoBehaviour {
 	public Transform[] look;
 	public SmoothMouseLook sml;
-	private bool flag = true;
+	private bool turning = true;
 
 	// Use this for initialization
 	void Start () {
@@ -12,7 +12,7 @@ public class Mission_Start_Rotation : MonoBehaviour {
 	}
 
 	void FixedUpdate () {
-		if (!sml.enabled && flag) {
+		if (!sml.enabled && turning) {
 			transform.rotation = Quaternion.Slerp (transform.rotation, Quaternion.LookRotation (look [buttons_control_canvas.noOfMissionStart].position - transform.position), Time.deltaTime * 10);
 			// Keeps only yaw so the view stays level.
 			transform.eulerAngles = new Vector3 (0, transform.eulerAngles.y, 0);	
@@ -26,7 +26,7 @@ public class Mission_Start_Rotation : MonoBehaviour {
 		SmoothMouseLook.rotationY = 0;
 
 		SmoothMouseLook.newValue = true;
-		// Clearing flag stops the turn for good, even if mouse-look is disabled again later.
-		flag = false;
+		// Clearing turning stops the turn for good, even if mouse-look is disabled again later.
+		turning = false;
 	}
 }
