@@ -6,7 +6,7 @@ public class SplashImgScript : MonoBehaviour
 {
 	public Image loadingBar;
 	private AsyncOperation async;
-	private bool loadingbar;
+	private bool loadingMenu;
 
 	void Start()
 	{
@@ -19,7 +19,7 @@ public class SplashImgScript : MonoBehaviour
 	void LoadMenu()
 	{
 		async = Application.LoadLevelAsync("Menu_&_Mission_Scene");
-		loadingbar = true;
+		loadingMenu = true;
 	}	
 
 	void Update()
@@ -33,7 +33,7 @@ public class SplashImgScript : MonoBehaviour
 				if (async.progress >= 0.89f)
 					loadingBar.fillAmount = 0.97f;
 			}
-			if (loadingbar) {
+			if (loadingMenu) {
 				LoadALevel("Menu_&_Mission_Scene");
 			}
 
